@@ -1,4 +1,4 @@
-# The job through stubs/windows.sh: a too young file is restored, one that is not too young is left alone.
+# The job through stubs/windows.sh, run in another folder: a too young file is restored, one that is not too young is left alone.
 set -u
 cd "$(dirname "$0")/.."
 w=$(mktemp -d); trap 'rm -rf "$w"' EXIT

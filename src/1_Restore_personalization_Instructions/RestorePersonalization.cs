@@ -37,7 +37,7 @@ namespace RestorePersonalization
             return false;
         }
 
-        private static string ResourceDir = @"..\rsr";
+        private static string ResourceDir = System.AppContext.BaseDirectory + @"..\rsr";
 
     }
 }
